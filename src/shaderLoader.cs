@@ -27,8 +27,9 @@ namespace shader1
 			string Path = Uri.UnescapeDataString(uri.Path);
 
 			// FileMode.Open throws if the file is absent.
-			StreamReader myStreamReader = new StreamReader (new FileStream (System.IO.Path.GetDirectoryName (Path) + "\\" + shader, FileMode.Open, FileAccess.Read));
-			String text = myStreamReader.ReadToEnd ();
+			String text;
+			using (StreamReader myStreamReader = new StreamReader (new FileStream (System.IO.Path.GetDirectoryName (Path) + "\\" + shader, FileMode.Open, FileAccess.Read)))
+				text = myStreamReader.ReadToEnd ();
 
 			Material mat = new Material (text);
 
