@@ -24,11 +24,11 @@ namespace shader1
 			string codeBase = Assembly.GetExecutingAssembly().CodeBase;
 			UriBuilder uri = new UriBuilder(codeBase);
 			// CodeBase is a URI, so its path is unescaped, turning "%20" back into spaces.
-			string Path = Uri.UnescapeDataString(uri.Path);
+			string dllPath = Uri.UnescapeDataString(uri.Path);
 
 			// FileMode.Open throws if the file is absent.
 			String text;
-			using (StreamReader myStreamReader = new StreamReader (new FileStream (System.IO.Path.GetDirectoryName (Path) + "\\" + shader, FileMode.Open, FileAccess.Read)))
+			using (StreamReader myStreamReader = new StreamReader (new FileStream (Path.GetDirectoryName (dllPath) + "\\" + shader, FileMode.Open, FileAccess.Read)))
 				text = myStreamReader.ReadToEnd ();
 
 			Material mat = new Material (text);
