@@ -28,8 +28,8 @@ namespace shader1
 
 			// FileMode.Open throws if the file is absent.
 			String text;
-			using (StreamReader myStreamReader = new StreamReader (new FileStream (Path.GetDirectoryName (dllPath) + "\\" + shader, FileMode.Open, FileAccess.Read)))
-				text = myStreamReader.ReadToEnd ();
+			using (StreamReader reader = new StreamReader (new FileStream (Path.GetDirectoryName (dllPath) + "\\" + shader, FileMode.Open, FileAccess.Read)))
+				text = reader.ReadToEnd ();
 
 			Material mat = new Material (text);
 
