@@ -27,7 +27,7 @@ namespace shader1
 			string dllPath = Uri.UnescapeDataString(uri.Path);
 
 			// FileMode.Open throws if the file is absent.
-			String text;
+			string text;
 			using (StreamReader reader = new StreamReader (new FileStream (Path.GetDirectoryName (dllPath) + "\\" + shader, FileMode.Open, FileAccess.Read)))
 				text = reader.ReadToEnd ();
 
